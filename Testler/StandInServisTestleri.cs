@@ -1,5 +1,4 @@
 using System;
-using AdventureLib;
 using Istemci.AdvService;
 using Istemci.WFSiparisServisi;
 using Xunit;
