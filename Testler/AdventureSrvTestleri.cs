@@ -1,6 +1,10 @@
+using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
 using Istemci.AdvService;
 using Xunit;
 
@@ -62,5 +66,25 @@ public class AdventureSrvTestleri
 
         Assert.Equal(10, satirlar.Count(s => s == "..."));
         Assert.Contains("Adjustable Race " + 0.0.ToString("C2"), satirlar);
+    }
+
+    [Fact]
+    public void IstemciProgramiCagriHataylaBitinceHatayiYazar()
+    {
+        TextWriter konsol = Console.Out;
+        StringWriter cikti = new StringWriter();
+        Console.SetOut(cikti);
+
+        try
+        {
+            typeof(Istemci.Program).GetMethod("proxy_UrunBulCompleted", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { null, new UrunBulCompletedEventArgs(null, new FaultException("Sunucu hatası"), false, null) });
+        }
+        finally
+        {
+            Console.SetOut(konsol);
+        }
+
+        Assert.Equal("Hata: Sunucu hatası", cikti.ToString().Trim());
     }
 }

@@ -21,7 +21,10 @@ namespace Istemci
         
         static void proxy_UrunBulCompleted(object sender, UrunBulCompletedEventArgs e)
         {
-            Console.WriteLine(e.Result.Ad + " " + e.Result.Fiyat.ToString("C2"));
+            if (e.Error != null)
+                Console.WriteLine("Hata: " + e.Error.Message);
+            else
+                Console.WriteLine(e.Result.Ad + " " + e.Result.Fiyat.ToString("C2"));
         }
 
     }
