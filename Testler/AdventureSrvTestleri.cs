@@ -60,7 +60,7 @@ public class AdventureSrvTestleri
     [Fact]
     public void IstemciProgramiBeklerkenUrunuArkaPlandaBulur()
     {
-        Process istemci = Process.Start(Sunucular.Program("002_Istemci", "Istemci.exe"));
+        Process istemci = Process.Start(Sunucular.Program("Istemci", "Istemci.exe"));
         string[] satirlar = istemci.StandardOutput.ReadToEnd().Split('\n').Select(s => s.TrimEnd('\r')).ToArray();
         istemci.WaitForExit();
 

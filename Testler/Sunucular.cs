@@ -13,7 +13,7 @@ public class Sunucular : IDisposable
     public Sunucular()
     {
         standInler = Baslat(Program("stubs", "Stubs.exe"));
-        ProcessStartInfo arkaUcBilgisi = Program("001_part", "AdventureSrv.exe");
+        ProcessStartInfo arkaUcBilgisi = Program("AdventureSrv", "AdventureSrv.exe");
         arkaUcBilgisi.EnvironmentVariables["NTLM_USER_FILE"] = Path.Combine(Kok, "stubs", "ntlm_kullanici");
         arkaUc = Baslat(arkaUcBilgisi);
     }
