@@ -91,11 +91,9 @@ internal class AdventureSrv : IAdventureSrv
 
     public Hashtable Isimler()
     {
-        Hashtable ht = new Hashtable()
+        return new Hashtable()
         {
             {1001, "Ayse"}, {1002, "Mehmet"}, {1005, "Deniz"}
         };
-
-        return ht;
     }
 }
